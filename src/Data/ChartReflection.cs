@@ -26,9 +26,9 @@ namespace Ixtetor.Protobuf.Data {
     static ChartReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "CgtjaGFydC5wcm90bxILYXBpX3BiLmRhdGEiWQoFQ2hhcnQSEwoJdXVpZF9o",
+            "CgtjaGFydC5wcm90bxILYXBpX3BiLmRhdGEiUwoFQ2hhcnQSEwoJdXVpZF9o",
             "aTY0GAEgASgESAASEwoJdXVpZF9sbzY0GAIgASgESAFCDwoNdXVpZF9kdW1t",
-            "eV9oaUIOCgx1dWlkX2R1bW15X2xvQhSqAhFFZGEuUHJvdG9idWYuRGF0YWIG",
+            "eV9oaUIPCg11dWlkX2R1bW15X2xvQhSqAhFFZGEuUHJvdG9idWYuRGF0YWIG",
             "cHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
