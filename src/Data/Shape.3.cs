@@ -29,11 +29,6 @@ namespace Ixtetor.Protobuf.Data {
           }
         }
 
-        /// <summary>Enum of possible cases for the "RadiusDummy" oneof.</summary>
-        public enum RadiusDummyOneofCase {
-          None = 0,
-          Radius = 1,
-        }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public RadiusDummyOneofCase RadiusDummyCase {
           get { return radiusDummyCase_; }
@@ -47,11 +42,6 @@ namespace Ixtetor.Protobuf.Data {
           // The boxed value is released as well so a cleared field holds no stale object.
           radiusDummy_ = null;
         }
-        /// <summary>Enum of possible cases for the "StartAngleDummy" oneof.</summary>
-        public enum StartAngleDummyOneofCase {
-          None = 0,
-          StartAngle = 2,
-        }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public StartAngleDummyOneofCase StartAngleDummyCase {
           get { return startAngleDummyCase_; }
@@ -61,11 +51,6 @@ namespace Ixtetor.Protobuf.Data {
         public void ClearStartAngleDummy() {
           startAngleDummyCase_ = StartAngleDummyOneofCase.None;
           startAngleDummy_ = null;
-        }
-        /// <summary>Enum of possible cases for the "EndAngleDummy" oneof.</summary>
-        public enum EndAngleDummyOneofCase {
-          None = 0,
-          EndAngle = 3,
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public EndAngleDummyOneofCase EndAngleDummyCase {
@@ -77,11 +62,6 @@ namespace Ixtetor.Protobuf.Data {
           endAngleDummyCase_ = EndAngleDummyOneofCase.None;
           endAngleDummy_ = null;
         }
-        /// <summary>Enum of possible cases for the "RotationDummy" oneof.</summary>
-        public enum RotationDummyOneofCase {
-          None = 0,
-          Rotation = 4,
-        }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public RotationDummyOneofCase RotationDummyCase {
           get { return rotationDummyCase_; }
@@ -91,11 +71,6 @@ namespace Ixtetor.Protobuf.Data {
         public void ClearRotationDummy() {
           rotationDummyCase_ = RotationDummyOneofCase.None;
           rotationDummy_ = null;
-        }
-        /// <summary>Enum of possible cases for the "FlipHorizontalDummy" oneof.</summary>
-        public enum FlipHorizontalDummyOneofCase {
-          None = 0,
-          FlipHorizontal = 5,
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public FlipHorizontalDummyOneofCase FlipHorizontalDummyCase {
@@ -107,11 +82,6 @@ namespace Ixtetor.Protobuf.Data {
           flipHorizontalDummyCase_ = FlipHorizontalDummyOneofCase.None;
           flipHorizontalDummy_ = null;
         }
-        /// <summary>Enum of possible cases for the "WidthDummy" oneof.</summary>
-        public enum WidthDummyOneofCase {
-          None = 0,
-          Width = 6,
-        }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public WidthDummyOneofCase WidthDummyCase {
           get { return widthDummyCase_; }
@@ -122,11 +92,6 @@ namespace Ixtetor.Protobuf.Data {
           widthDummyCase_ = WidthDummyOneofCase.None;
           widthDummy_ = null;
         }
-        /// <summary>Enum of possible cases for the "IsClockwiseDummy" oneof.</summary>
-        public enum IsClockwiseDummyOneofCase {
-          None = 0,
-          IsClockwise = 7,
-        }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public IsClockwiseDummyOneofCase IsClockwiseDummyCase {
           get { return isClockwiseDummyCase_; }
@@ -136,11 +101,6 @@ namespace Ixtetor.Protobuf.Data {
         public void ClearIsClockwiseDummy() {
           isClockwiseDummyCase_ = IsClockwiseDummyOneofCase.None;
           isClockwiseDummy_ = null;
-        }
-        /// <summary>Enum of possible cases for the "ExtraAltiumDataDummy" oneof.</summary>
-        public enum ExtraAltiumDataDummyOneofCase {
-          None = 0,
-          ExtraAltiumData = 8,
         }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public ExtraAltiumDataDummyOneofCase ExtraAltiumDataDummyCase {

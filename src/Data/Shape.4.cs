@@ -266,50 +266,6 @@ public static partial class Types {
       }
     }
 
-    /// <summary>
-    /// Each field has its own single-member oneof so that presence can be tracked; the case value
-    /// equals the field number.
-    /// </summary>
-    public enum StartPointDummyOneofCase {
-      None = 0,
-      StartPoint = 1,
-    }
-
-    public enum EndPointDummyOneofCase {
-      None = 0,
-      EndPoint = 2,
-    }
-
-    public enum Control1DummyOneofCase {
-      None = 0,
-      Control1 = 3,
-    }
-
-    public enum Control2DummyOneofCase {
-      None = 0,
-      Control2 = 4,
-    }
-
-    public enum RotationDummyOneofCase {
-      None = 0,
-      Rotation = 5,
-    }
-
-    public enum FlipHorizontalDummyOneofCase {
-      None = 0,
-      FlipHorizontal = 6,
-    }
-
-    public enum LineWidthDummyOneofCase {
-      None = 0,
-      LineWidth = 7,
-    }
-
-    public enum ExtraAltiumDataDummyOneofCase {
-      None = 0,
-      ExtraAltiumData = 8,
-    }
-
   }
 
   public sealed partial class RoundedSegment : pb::IMessage<RoundedSegment>, pb::IMessage

@@ -641,9 +641,9 @@ namespace Ixtetor.Protobuf.Data {
 
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
               public static pbr::MessageDescriptor Descriptor {
-                // Index 1 refers to the second message type nested in Shape; it has to stay in
-                // step with the declaration order in the schema.
-                get { return global::Ixtetor.Protobuf.Data.Shape.Descriptor.NestedTypes[1]; }
+                // Index 12 is GeneralPolygon's position among the message types nested in Shape;
+                // it has to stay in step with the declaration order in the schema.
+                get { return global::Ixtetor.Protobuf.Data.Shape.Descriptor.NestedTypes[12]; }
               }
 
               [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -744,6 +744,57 @@ namespace Ixtetor.Protobuf.Data {
 
         }
 
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                input.SkipLastField();
+                break;
+              case 10: {
+                polygons_.AddEntriesFrom(input, _repeated_polygons_codec);
+                break;
+              }
+              case 21: {
+                Rotation = input.ReadFloat();
+                break;
+              }
+              case 24: {
+                FlipHorizontal = input.ReadBool();
+                break;
+              }
+              case 34: {
+                ExtraAltiumData = input.ReadString();
+                break;
+              }
+            }
+          }
+        }
+
+        private static readonly pb::MessageParser<GeneralPolygonSet> _parser = new pb::MessageParser<GeneralPolygonSet>(() => new GeneralPolygonSet());
+
+        private static readonly pb::FieldCodec<global::Ixtetor.Protobuf.Data.Shape> _repeated_polygons_codec
+            = pb::FieldCodec.ForMessage(10, global::Ixtetor.Protobuf.Data.Shape.Parser);
+
+        #region Enums
+        public enum RotationDummyOneofCase {
+          None = 0,
+          Rotation = 2,
+        }
+
+        public enum FlipHorizontalDummyOneofCase {
+          None = 0,
+          FlipHorizontal = 3,
+        }
+
+        public enum ExtraAltiumDataDummyOneofCase {
+          None = 0,
+          ExtraAltiumData = 4,
+        }
+
+        #endregion
+
       }
 
     }

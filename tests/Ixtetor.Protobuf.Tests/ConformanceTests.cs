@@ -33,7 +33,7 @@ namespace Ixtetor.Protobuf.Tests {
           failures.Add(message.FullName + ": " + (e is TargetInvocationException ? e.InnerException : e).Message);
         }
       }
-      Assert.Empty(failures);
+      Assert.True(failures.Count == 0, string.Join("\n", failures));
     }
 
     static IEnumerable<MessageDescriptor> AllMessages(IEnumerable<MessageDescriptor> messages) =>
@@ -47,7 +47,12 @@ namespace Ixtetor.Protobuf.Tests {
       var full = New(message);
       Fill(full, 0);
       var bytes = full.ToByteArray();
-      Assert.Equal(full, message.Parser.ParseFrom(bytes));
+      var parsed = message.Parser.ParseFrom(bytes);
+      Assert.Equal(full, parsed);
+      Assert.Equal(full.GetHashCode(), parsed.GetHashCode());
+      var merged = New(message);
+      merged.GetType().GetMethod("MergeFrom", new[] { message.ClrType }).Invoke(merged, new object[] { full });
+      Assert.Equal(full, merged);
       Assert.Equal(bytes.Length, full.CalculateSize());
       Assert.Equal(full, Clone(full));
       var json = JsonFormatter.Default.Format(full);
