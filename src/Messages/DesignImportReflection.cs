@@ -52,7 +52,7 @@ namespace Ixtetor.Protobuf.Messages {
       // serialized file; each is read here, which runs the static constructors of those reflection
       // classes first.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Ixtetor.Protobuf.Data.AuthReflection.Descriptor, global::Ixtetor.Protobuf.Messages.ErrorReflection.Descriptor, global::Ixtetor.Protobuf.Messages.RequestPropertiesReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Ixtetor.Protobuf.Data.AuthReflection.Descriptor, global::Ixtetor.Protobuf.ErrorReflection.Descriptor, global::Ixtetor.Protobuf.RequestPropertiesReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Ixtetor.Protobuf.Messages.DesignImportRequest), global::Ixtetor.Protobuf.Messages.DesignImportRequest.Parser, new[]{ "Auth", "RequestProperties", "SchPath", "Name", "Description", "Private", "Owner", "ImportProgressId", "Libraries", "BrdPath", "Readme", "DesignId", "InsecureFileNames" }, new[]{ "AuthDummy", "RequestPropertiesDummy", "SchPathDummy", "NameDummy", "DescriptionDummy", "PrivateDummy", "OwnerDummy", "ImportProgressIdDummy", "BrdPathDummy", "ReadmeDummy", "DesignIdDummy" }, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Ixtetor.Protobuf.Messages.DesignImportResponse), global::Ixtetor.Protobuf.Messages.DesignImportResponse.Parser, new[]{ "Error", "ImportProgressId" }, new[]{ "ErrorDummy", "ImportProgressIdDummy" }, null, null)

@@ -81,7 +81,7 @@ namespace Ixtetor.Protobuf.Messages {
       // order the import list gives them. Reading those Descriptor properties first forces the
       // imported files to be built before this one.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Ixtetor.Protobuf.Data.AuthReflection.Descriptor, global::ErrorReflection.Descriptor, global::RequestPropertiesReflection.Descriptor, global::Ixtetor.Protobuf.Data.ComponentReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Ixtetor.Protobuf.Data.AuthReflection.Descriptor, global::Ixtetor.Protobuf.ErrorReflection.Descriptor, global::Ixtetor.Protobuf.RequestPropertiesReflection.Descriptor, global::Ixtetor.Protobuf.Data.ComponentReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
           new pbr::GeneratedClrTypeInfo(typeof(global::Ixtetor.Protobuf.Messages.TaskSubmitRequestRequest), global::Ixtetor.Protobuf.Messages.TaskSubmitRequestRequest.Parser, new[]{ "Auth", "RequestProperties", "Username", "CreateDoneTask", "ComponentTask", "PiecemealRequest", "PaidSubtask" }, new[]{ "AuthDummy", "RequestPropertiesDummy", "UsernameDummy", "CreateDoneTaskDummy", "ComponentTaskDummy", "PiecemealRequestDummy", "PaidSubtaskDummy" }, null, null),
           new pbr::GeneratedClrTypeInfo(typeof(global::Ixtetor.Protobuf.Messages.TaskSubmitRequestResponse), global::Ixtetor.Protobuf.Messages.TaskSubmitRequestResponse.Parser, new[]{ "Error", "TaskId", "Component", "Eta", "EtaTs" }, new[]{ "ErrorDummy", "TaskIdDummy", "ComponentDummy", "EtaDummy", "EtaTsDummy" }, null, null),

@@ -54,7 +54,12 @@ namespace Ixtetor.Protobuf.Tests {
       merged.GetType().GetMethod("MergeFrom", new[] { message.ClrType }).Invoke(merged, new object[] { full });
       Assert.Equal(full, merged);
       Assert.Equal(bytes.Length, full.CalculateSize());
-      Assert.Equal(full, Clone(full));
+      var clone = Clone(full);
+      Assert.Equal(full, clone);
+      foreach (var field in message.Fields.InFieldNumberOrder().Where(f => f.IsRepeated || f.FieldType == FieldType.Message)) {
+        var value = field.Accessor.GetValue(full);
+        Assert.True(value == null || !ReferenceEquals(value, field.Accessor.GetValue(clone)), field.Name + " is shared by the clone");
+      }
       var json = JsonFormatter.Default.Format(full);
       var fromJson = JsonParser.Default.Parse(json, message);
       Assert.Equal(full, fromJson);
