@@ -19,26 +19,6 @@ namespace Ixtetor.Protobuf.Data {
         /// </summary>
         private static readonly pb::MessageParser<ReviewNote> _parser = new pb::MessageParser<ReviewNote>(() => new ReviewNote());
         private static readonly pb::FieldCodec<string> _repeated_threadUpdates_codec = pb::FieldCodec.ForString(34);
-        /// <summary>
-        /// Each optional field gets its own one-member oneof. This lets the message tell "never
-        /// set" apart from "set to the default value", which a plain proto3 scalar cannot.
-        /// </summary>
-        public enum NoteIdDummyOneofCase : int {
-          None = 0,
-          NoteId = 1,
-        }
-        public enum DesignActionIdDummyOneofCase : int {
-          None = 0,
-          DesignActionId = 2,
-        }
-        public enum NameDummyOneofCase : int {
-          None = 0,
-          Name = 3,
-        }
-        public enum StateDummyOneofCase : int {
-          None = 0,
-          State = 5,
-        }
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public override int GetHashCode() {
           // Each set field's value is mixed in first. The case values are then XORed in so an

@@ -663,11 +663,6 @@ namespace Ixtetor.Protobuf.Data {
           }
         }
 
-        /// <summary>
-        /// The parser creates a fresh Design for each parse, so parsed messages never share state.
-        /// </summary>
-        private static readonly pb::MessageParser<Design> _parser = new pb::MessageParser<Design>(() => new Design());
-
       }
 
       public sealed partial class DesignCreate : pb::IMessage<DesignCreate>

@@ -158,34 +158,6 @@ namespace Ixtetor.Protobuf.Data {
         private static readonly pb::FieldCodec<string> _repeated_snapshots_codec
             = pb::FieldCodec.ForString(26);
 
-        /// <summary>Enum of possible cases for the "dummy" oneof.</summary>
-        public enum AnnotationCountDummyOneofCase {
-      /// <summary>Not defined</summary>
-          None = 0,
-          /// <summary>
-          /// Each case value equals the field number of its member, which is 6 here. Tags and case
-          /// values must stay in step with the field numbers.
-          /// </summary>
-          AnnotationCount = 6,
-        }
-        /// <summary>Enum of possible cases for the "dummy" oneof.</summary>
-        public enum NetCountDummyOneofCase {
-      /// <summary>Not defined</summary>
-          None = 0,
-          NetCount = 4,
-        }
-        /// <summary>Enum of possible cases for the "dummy" oneof.</summary>
-        public enum PartCountDummyOneofCase {
-      /// <summary>Not defined</summary>
-          None = 0,
-          PartCount = 5,
-        }
-        /// <summary>Enum of possible cases for the "dummy" oneof.</summary>
-        public enum TimeSpentDummyOneofCase {
-      /// <summary>Not defined</summary>
-          None = 0,
-          TimeSpent = 1,
-        }
       }
 
       public sealed partial class DesignEditMetadata : pb::IMessage<DesignEditMetadata> {

@@ -68,43 +68,6 @@ namespace Ixtetor.Protobuf.Data {
         }
 
         #region Nested types
-        /// <summary>
-        /// Each single-member oneof exists only to record whether its field was set. It lets a
-        /// false or empty value that was set explicitly be told apart from one that was never set.
-        /// The member value equals the field number.
-        /// </summary>
-        public enum LicenseChangeDummyOneofCase {
-          None = 0,
-          LicenseChange = 4,
-        }
-        public enum PcbStatusChangeDummyOneofCase {
-          None = 0,
-          PcbStatusChange = 6,
-        }
-        public enum SchematicStatusChangeDummyOneofCase {
-          None = 0,
-          SchematicStatusChange = 5,
-        }
-        public enum DescriptionChangeDummyOneofCase {
-          None = 0,
-          DescriptionChange = 3,
-        }
-        public enum TypeChangeDummyOneofCase {
-          None = 0,
-          TypeChange = 7,
-        }
-        public enum NameChangeDummyOneofCase {
-          None = 0,
-          NameChange = 2,
-        }
-        public enum PrivacyChangeDummyOneofCase {
-          None = 0,
-          PrivacyChange = 1,
-        }
-        public enum OldNameDummyOneofCase {
-          None = 0,
-          OldName = 8,
-        }
 
         #endregion
       }

@@ -474,55 +474,30 @@ namespace Ixtetor.Protobuf.Data {
         /// set explicitly is kept apart from an unset field.
         /// </summary>
         private object commentIdDummy_;
-        /// <summary>Container for setting and checking oneof cases for the comment_id field.</summary>
-        public enum CommentIdDummyOneofCase {
-            None = 0,
-            CommentId = 1,
-        }
         private CommentIdDummyOneofCase commentIdDummyCase_ = CommentIdDummyOneofCase.None;
 
         /// <summary>Field number for the "comment" field.</summary>
         public const int Comment_FieldNumber = 2;
 
         private object commentDummy_;
-        /// <summary>Container for setting and checking oneof cases for the comment field.</summary>
-        public enum CommentDummyOneofCase {
-            None = 0,
-            Comment_ = 2,
-        }
         private CommentDummyOneofCase commentDummyCase_ = CommentDummyOneofCase.None;
 
         /// <summary>Field number for the "at_usernames" field.</summary>
         public const int AtUsernamesFieldNumber = 3;
 
         private object atUsernamesDummy_;
-        /// <summary>Container for setting and checking oneof cases for the at_usernames field.</summary>
-        public enum AtUsernamesDummyOneofCase {
-            None = 0,
-            AtUsernames = 3,
-        }
         private AtUsernamesDummyOneofCase atUsernamesDummyCase_ = AtUsernamesDummyOneofCase.None;
 
         /// <summary>Field number for the "at_designs" field.</summary>
         public const int AtDesignsFieldNumber = 4;
 
         private object atDesignsDummy_;
-        /// <summary>Container for setting and checking oneof cases for the at_designs field.</summary>
-        public enum AtDesignsDummyOneofCase {
-            None = 0,
-            AtDesigns = 4,
-        }
         private AtDesignsDummyOneofCase atDesignsDummyCase_ = AtDesignsDummyOneofCase.None;
 
         /// <summary>Field number for the "at_parts" field.</summary>
         public const int AtPartsFieldNumber = 5;
 
         private object atPartsDummy_;
-        /// <summary>Container for setting and checking oneof cases for the at_parts field.</summary>
-        public enum AtPartsDummyOneofCase {
-            None = 0,
-            AtParts = 5,
-        }
         private AtPartsDummyOneofCase atPartsDummyCase_ = AtPartsDummyOneofCase.None;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -10,6 +10,801 @@ namespace Ixtetor.Protobuf.Data {
   #region Messages
   public sealed partial class Activity : pb::IMessage<Activity>
   {
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<Activity> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Ixtetor.Protobuf.Data.ActivityReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public Activity() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public Activity(Activity other) : this() {
+      permissions_ = other.permissions_.Clone();
+      switch (other.TimestampDummyCase) {
+        case TimestampDummyOneofCase.Timestamp:
+          Timestamp = other.Timestamp;
+          break;
+      }
+
+      switch (other.TypeDummyCase) {
+        case TypeDummyOneofCase.Type:
+          Type = other.Type;
+          break;
+      }
+
+      switch (other.DeletedDummyCase) {
+        case DeletedDummyOneofCase.Deleted:
+          Deleted = other.Deleted;
+          break;
+      }
+
+      switch (other.UserDummyCase) {
+        case UserDummyOneofCase.User:
+          User = other.User.Clone();
+          break;
+      }
+
+      switch (other.DesignDummyCase) {
+        case DesignDummyOneofCase.Design:
+          Design = other.Design.Clone();
+          break;
+      }
+
+      switch (other.CreationDetailsDummyCase) {
+        case CreationDetailsDummyOneofCase.CreationDetails:
+          CreationDetails = other.CreationDetails.Clone();
+          break;
+      }
+
+      switch (other.ImportDetailsDummyCase) {
+        case ImportDetailsDummyOneofCase.ImportDetails:
+          ImportDetails = other.ImportDetails.Clone();
+          break;
+      }
+
+      switch (other.WorkDetailsDummyCase) {
+        case WorkDetailsDummyOneofCase.WorkDetails:
+          WorkDetails = other.WorkDetails.Clone();
+          break;
+      }
+
+      switch (other.EditMetadataDetailsDummyCase) {
+        case EditMetadataDetailsDummyOneofCase.EditMetadataDetails:
+          EditMetadataDetails = other.EditMetadataDetails.Clone();
+          break;
+      }
+
+      switch (other.TagDetailsDummyCase) {
+        case TagDetailsDummyOneofCase.TagDetails:
+          TagDetails = other.TagDetails.Clone();
+          break;
+      }
+
+      switch (other.ForkDetailsDummyCase) {
+        case ForkDetailsDummyOneofCase.ForkDetails:
+          ForkDetails = other.ForkDetails.Clone();
+          break;
+      }
+
+      switch (other.CollaborationDetailsDummyCase) {
+        case CollaborationDetailsDummyOneofCase.CollaborationDetails:
+          CollaborationDetails = other.CollaborationDetails.Clone();
+          break;
+      }
+
+      switch (other.TransferDetailsDummyCase) {
+        case TransferDetailsDummyOneofCase.TransferDetails:
+          TransferDetails = other.TransferDetails.Clone();
+          break;
+      }
+
+      switch (other.CommentDetailsDummyCase) {
+        case CommentDetailsDummyOneofCase.CommentDetails:
+          CommentDetails = other.CommentDetails.Clone();
+          break;
+      }
+
+      switch (other.PromotionDetailsDummyCase) {
+        case PromotionDetailsDummyOneofCase.PromotionDetails:
+          PromotionDetails = other.PromotionDetails.Clone();
+          break;
+      }
+
+      switch (other.RollbackDetailsDummyCase) {
+        case RollbackDetailsDummyOneofCase.RollbackDetails:
+          RollbackDetails = other.RollbackDetails.Clone();
+          break;
+      }
+
+      switch (other.ManufactureDetailsDummyCase) {
+        case ManufactureDetailsDummyOneofCase.ManufactureDetails:
+          ManufactureDetails = other.ManufactureDetails.Clone();
+          break;
+      }
+
+      switch (other.DeleteDetailsDummyCase) {
+        case DeleteDetailsDummyOneofCase.DeleteDetails:
+          DeleteDetails = other.DeleteDetails.Clone();
+          break;
+      }
+
+      switch (other.DesignReviewDummyCase) {
+        case DesignReviewDummyOneofCase.DesignReview:
+          DesignReview = other.DesignReview.Clone();
+          break;
+      }
+
+      switch (other.ComponentDummyCase) {
+        case ComponentDummyOneofCase.Component:
+          Component = other.Component.Clone();
+          break;
+      }
+
+      switch (other.ComponentImportDetailsDummyCase) {
+        case ComponentImportDetailsDummyOneofCase.ComponentImportDetails:
+          ComponentImportDetails = other.ComponentImportDetails.Clone();
+          break;
+      }
+
+      switch (other.ComponentEditDetailsDummyCase) {
+        case ComponentEditDetailsDummyOneofCase.ComponentEditDetails:
+          ComponentEditDetails = other.ComponentEditDetails.Clone();
+          break;
+      }
+
+      switch (other.ComponentTagDetailsDummyCase) {
+        case ComponentTagDetailsDummyOneofCase.ComponentTagDetails:
+          ComponentTagDetails = other.ComponentTagDetails.Clone();
+          break;
+      }
+
+      switch (other.ComponentCommentDetailsDummyCase) {
+        case ComponentCommentDetailsDummyOneofCase.ComponentCommentDetails:
+          ComponentCommentDetails = other.ComponentCommentDetails.Clone();
+          break;
+      }
+
+      switch (other.ComponentPromotionDetailsDummyCase) {
+        case ComponentPromotionDetailsDummyOneofCase.ComponentPromotionDetails:
+          ComponentPromotionDetails = other.ComponentPromotionDetails.Clone();
+          break;
+      }
+
+      switch (other.ComponentManufactureDetailsDummyCase) {
+        case ComponentManufactureDetailsDummyOneofCase.ComponentManufactureDetails:
+          ComponentManufactureDetails = other.ComponentManufactureDetails.Clone();
+          break;
+      }
+
+      switch (other.ComponentDeleteDetailsDummyCase) {
+        case ComponentDeleteDetailsDummyOneofCase.ComponentDeleteDetails:
+          ComponentDeleteDetails = other.ComponentDeleteDetails.Clone();
+          break;
+      }
+
+      switch (other.UserCreateDetailsDummyCase) {
+        case UserCreateDetailsDummyOneofCase.UserCreateDetails:
+          UserCreateDetails = other.UserCreateDetails.Clone();
+          break;
+      }
+
+      switch (other.UserEditProfileDetailsDummyCase) {
+        case UserEditProfileDetailsDummyOneofCase.UserEditProfileDetails:
+          UserEditProfileDetails = other.UserEditProfileDetails.Clone();
+          break;
+      }
+
+      switch (other.UserFollowDetailsDummyCase) {
+        case UserFollowDetailsDummyOneofCase.UserFollowDetails:
+          UserFollowDetails = other.UserFollowDetails.Clone();
+          break;
+      }
+
+      switch (other.UserPromotionDetailsDummyCase) {
+        case UserPromotionDetailsDummyOneofCase.UserPromotionDetails:
+          UserPromotionDetails = other.UserPromotionDetails.Clone();
+          break;
+      }
+
+      switch (other.UserDeleteDetailsDummyCase) {
+        case UserDeleteDetailsDummyOneofCase.UserDeleteDetails:
+          UserDeleteDetails = other.UserDeleteDetails.Clone();
+          break;
+      }
+
+      switch (other.DiscussionDetailsDummyCase) {
+        case DiscussionDetailsDummyOneofCase.DiscussionDetails:
+          DiscussionDetails = other.DiscussionDetails.Clone();
+          break;
+      }
+
+      switch (other.EntityDummyCase) {
+        case EntityDummyOneofCase.Entity:
+          Entity = other.Entity.Clone();
+          break;
+      }
+
+      switch (other.VerDummyCase) {
+        case VerDummyOneofCase.Ver:
+          Ver = other.Ver;
+          break;
+      }
+
+      switch (other.NoteDummyCase) {
+        case NoteDummyOneofCase.Note:
+          Note = other.Note.Clone();
+          break;
+      }
+
+      switch (other.ErrorDummyCase) {
+        case ErrorDummyOneofCase.Error:
+          Error = other.Error.Clone();
+          break;
+      }
+
+      switch (other.ActionConcernDummyCase) {
+        case ActionConcernDummyOneofCase.ActionConcern:
+          ActionConcern = other.ActionConcern.Clone();
+          break;
+      }
+
+      switch (other.TutorialProgressDummyCase) {
+        case TutorialProgressDummyOneofCase.TutorialProgress:
+          TutorialProgress = other.TutorialProgress.Clone();
+          break;
+      }
+
+      switch (other.ActionSummaryDummyCase) {
+        case ActionSummaryDummyOneofCase.ActionSummary:
+          ActionSummary = other.ActionSummary.Clone();
+          break;
+      }
+
+      switch (other.ForumPostDummyCase) {
+        case ForumPostDummyOneofCase.ForumPost:
+          ForumPost = other.ForumPost.Clone();
+          break;
+      }
+
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public Activity Clone() {
+      return new Activity(this);
+    }
+
+    /// <summary>Field number for the "timestamp" field.</summary>
+    public const int TimestampFieldNumber = 1;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Timestamp {
+      get { return timestampDummyCase_ == TimestampDummyOneofCase.Timestamp ? (int) timestampDummy_ : 0; }
+      set {
+        timestampDummy_ = value;
+        timestampDummyCase_ = TimestampDummyOneofCase.Timestamp;
+      }
+    }
+
+    /// <summary>Field number for the "type" field.</summary>
+    public const int TypeFieldNumber = 2;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.ActivityType Type {
+      get { return typeDummyCase_ == TypeDummyOneofCase.Type ? (global::Ixtetor.Protobuf.Data.Activity.Types.ActivityType) typeDummy_ : global::Ixtetor.Protobuf.Data.Activity.Types.ActivityType.DesignCreate; }
+      set {
+        typeDummy_ = value;
+        typeDummyCase_ = TypeDummyOneofCase.Type;
+      }
+    }
+
+    /// <summary>Field number for the "deleted" field.</summary>
+    public const int DeletedFieldNumber = 3;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Deleted {
+      get { return deletedDummyCase_ == DeletedDummyOneofCase.Deleted ? (bool) deletedDummy_ : false; }
+      set {
+        deletedDummy_ = value;
+        deletedDummyCase_ = DeletedDummyOneofCase.Deleted;
+      }
+    }
+
+    /// <summary>Field number for the "permissions" field.</summary>
+    public const int PermissionsFieldNumber = 4;
+
+    private readonly pbc::RepeatedField<string> permissions_ = new pbc::RepeatedField<string>();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<string> Permissions {
+      get { return permissions_; }
+    }
+
+    /// <summary>Field number for the "user" field.</summary>
+    public const int UserFieldNumber = 5;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.User User {
+      get { return userDummyCase_ == UserDummyOneofCase.User ? (global::Ixtetor.Protobuf.Data.Activity.Types.User) userDummy_ : null; }
+      set {
+        userDummy_ = value;
+        userDummyCase_ = value == null ? UserDummyOneofCase.None : UserDummyOneofCase.User;
+      }
+    }
+
+    /// <summary>Field number for the "design" field.</summary>
+    public const int DesignFieldNumber = 6;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Design Design {
+      get { return designDummyCase_ == DesignDummyOneofCase.Design ? (global::Ixtetor.Protobuf.Data.Activity.Types.Design) designDummy_ : null; }
+      set {
+        designDummy_ = value;
+        designDummyCase_ = value == null ? DesignDummyOneofCase.None : DesignDummyOneofCase.Design;
+      }
+    }
+
+    /// <summary>Field number for the "creation_details" field.</summary>
+    public const int CreationDetailsFieldNumber = 7;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignCreate CreationDetails {
+      get { return creationDetailsDummyCase_ == CreationDetailsDummyOneofCase.CreationDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignCreate) creationDetailsDummy_ : null; }
+      set {
+        creationDetailsDummy_ = value;
+        creationDetailsDummyCase_ = value == null ? CreationDetailsDummyOneofCase.None : CreationDetailsDummyOneofCase.CreationDetails;
+      }
+    }
+
+    /// <summary>Field number for the "import_details" field.</summary>
+    public const int ImportDetailsFieldNumber = 8;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignImport ImportDetails {
+      get { return importDetailsDummyCase_ == ImportDetailsDummyOneofCase.ImportDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignImport) importDetailsDummy_ : null; }
+      set {
+        importDetailsDummy_ = value;
+        importDetailsDummyCase_ = value == null ? ImportDetailsDummyOneofCase.None : ImportDetailsDummyOneofCase.ImportDetails;
+      }
+    }
+
+    /// <summary>Field number for the "work_details" field.</summary>
+    public const int WorkDetailsFieldNumber = 9;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignWork WorkDetails {
+      get { return workDetailsDummyCase_ == WorkDetailsDummyOneofCase.WorkDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignWork) workDetailsDummy_ : null; }
+      set {
+        workDetailsDummy_ = value;
+        workDetailsDummyCase_ = value == null ? WorkDetailsDummyOneofCase.None : WorkDetailsDummyOneofCase.WorkDetails;
+      }
+    }
+
+    /// <summary>Field number for the "edit_metadata_details" field.</summary>
+    public const int EditMetadataDetailsFieldNumber = 10;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignEditMetadata EditMetadataDetails {
+      get { return editMetadataDetailsDummyCase_ == EditMetadataDetailsDummyOneofCase.EditMetadataDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignEditMetadata) editMetadataDetailsDummy_ : null; }
+      set {
+        editMetadataDetailsDummy_ = value;
+        editMetadataDetailsDummyCase_ = value == null ? EditMetadataDetailsDummyOneofCase.None : EditMetadataDetailsDummyOneofCase.EditMetadataDetails;
+      }
+    }
+
+    /// <summary>Field number for the "tag_details" field.</summary>
+    public const int TagDetailsFieldNumber = 11;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignTag TagDetails {
+      get { return tagDetailsDummyCase_ == TagDetailsDummyOneofCase.TagDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignTag) tagDetailsDummy_ : null; }
+      set {
+        tagDetailsDummy_ = value;
+        tagDetailsDummyCase_ = value == null ? TagDetailsDummyOneofCase.None : TagDetailsDummyOneofCase.TagDetails;
+      }
+    }
+
+    /// <summary>Field number for the "fork_details" field.</summary>
+    public const int ForkDetailsFieldNumber = 12;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Fork ForkDetails {
+      get { return forkDetailsDummyCase_ == ForkDetailsDummyOneofCase.ForkDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.Fork) forkDetailsDummy_ : null; }
+      set {
+        forkDetailsDummy_ = value;
+        forkDetailsDummyCase_ = value == null ? ForkDetailsDummyOneofCase.None : ForkDetailsDummyOneofCase.ForkDetails;
+      }
+    }
+
+    /// <summary>Field number for the "collaboration_details" field.</summary>
+    public const int CollaborationDetailsFieldNumber = 13;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.CollaboratorAdd CollaborationDetails {
+      get { return collaborationDetailsDummyCase_ == CollaborationDetailsDummyOneofCase.CollaborationDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.CollaboratorAdd) collaborationDetailsDummy_ : null; }
+      set {
+        collaborationDetailsDummy_ = value;
+        collaborationDetailsDummyCase_ = value == null ? CollaborationDetailsDummyOneofCase.None : CollaborationDetailsDummyOneofCase.CollaborationDetails;
+      }
+    }
+
+    /// <summary>Field number for the "transfer_details" field.</summary>
+    public const int TransferDetailsFieldNumber = 14;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.OwnershipTransfer TransferDetails {
+      get { return transferDetailsDummyCase_ == TransferDetailsDummyOneofCase.TransferDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.OwnershipTransfer) transferDetailsDummy_ : null; }
+      set {
+        transferDetailsDummy_ = value;
+        transferDetailsDummyCase_ = value == null ? TransferDetailsDummyOneofCase.None : TransferDetailsDummyOneofCase.TransferDetails;
+      }
+    }
+
+    /// <summary>Field number for the "comment_details" field.</summary>
+    public const int CommentDetailsFieldNumber = 15;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Comment CommentDetails {
+      get { return commentDetailsDummyCase_ == CommentDetailsDummyOneofCase.CommentDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.Comment) commentDetailsDummy_ : null; }
+      set {
+        commentDetailsDummy_ = value;
+        commentDetailsDummyCase_ = value == null ? CommentDetailsDummyOneofCase.None : CommentDetailsDummyOneofCase.CommentDetails;
+      }
+    }
+
+    /// <summary>Field number for the "promotion_details" field.</summary>
+    public const int PromotionDetailsFieldNumber = 16;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Promote PromotionDetails {
+      get { return promotionDetailsDummyCase_ == PromotionDetailsDummyOneofCase.PromotionDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.Promote) promotionDetailsDummy_ : null; }
+      set {
+        promotionDetailsDummy_ = value;
+        promotionDetailsDummyCase_ = value == null ? PromotionDetailsDummyOneofCase.None : PromotionDetailsDummyOneofCase.PromotionDetails;
+      }
+    }
+
+    /// <summary>Field number for the "rollback_details" field.</summary>
+    public const int RollbackDetailsFieldNumber = 17;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignRollback RollbackDetails {
+      get { return rollbackDetailsDummyCase_ == RollbackDetailsDummyOneofCase.RollbackDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignRollback) rollbackDetailsDummy_ : null; }
+      set {
+        rollbackDetailsDummy_ = value;
+        rollbackDetailsDummyCase_ = value == null ? RollbackDetailsDummyOneofCase.None : RollbackDetailsDummyOneofCase.RollbackDetails;
+      }
+    }
+
+    /// <summary>Field number for the "manufacture_details" field.</summary>
+    public const int ManufactureDetailsFieldNumber = 18;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Manufacture ManufactureDetails {
+      get { return manufactureDetailsDummyCase_ == ManufactureDetailsDummyOneofCase.ManufactureDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.Manufacture) manufactureDetailsDummy_ : null; }
+      set {
+        manufactureDetailsDummy_ = value;
+        manufactureDetailsDummyCase_ = value == null ? ManufactureDetailsDummyOneofCase.None : ManufactureDetailsDummyOneofCase.ManufactureDetails;
+      }
+    }
+
+    /// <summary>Field number for the "delete_details" field.</summary>
+    public const int DeleteDetailsFieldNumber = 19;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignDelete DeleteDetails {
+      get { return deleteDetailsDummyCase_ == DeleteDetailsDummyOneofCase.DeleteDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignDelete) deleteDetailsDummy_ : null; }
+      set {
+        deleteDetailsDummy_ = value;
+        deleteDetailsDummyCase_ = value == null ? DeleteDetailsDummyOneofCase.None : DeleteDetailsDummyOneofCase.DeleteDetails;
+      }
+    }
+
+    /// <summary>Field number for the "design_review" field.</summary>
+    public const int DesignReviewFieldNumber = 36;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.DesignReview DesignReview {
+      get { return designReviewDummyCase_ == DesignReviewDummyOneofCase.DesignReview ? (global::Ixtetor.Protobuf.Data.Activity.Types.DesignReview) designReviewDummy_ : null; }
+      set {
+        designReviewDummy_ = value;
+        designReviewDummyCase_ = value == null ? DesignReviewDummyOneofCase.None : DesignReviewDummyOneofCase.DesignReview;
+      }
+    }
+
+    /// <summary>Field number for the "component" field.</summary>
+    public const int ComponentFieldNumber = 20;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Component Component {
+      get { return componentDummyCase_ == ComponentDummyOneofCase.Component ? (global::Ixtetor.Protobuf.Data.Activity.Types.Component) componentDummy_ : null; }
+      set {
+        componentDummy_ = value;
+        componentDummyCase_ = value == null ? ComponentDummyOneofCase.None : ComponentDummyOneofCase.Component;
+      }
+    }
+
+    /// <summary>Field number for the "component_import_details" field.</summary>
+    public const int ComponentImportDetailsFieldNumber = 21;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.ComponentImport ComponentImportDetails {
+      get { return componentImportDetailsDummyCase_ == ComponentImportDetailsDummyOneofCase.ComponentImportDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.ComponentImport) componentImportDetailsDummy_ : null; }
+      set {
+        componentImportDetailsDummy_ = value;
+        componentImportDetailsDummyCase_ = value == null ? ComponentImportDetailsDummyOneofCase.None : ComponentImportDetailsDummyOneofCase.ComponentImportDetails;
+      }
+    }
+
+    /// <summary>Field number for the "component_edit_details" field.</summary>
+    public const int ComponentEditDetailsFieldNumber = 22;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.ComponentEdit ComponentEditDetails {
+      get { return componentEditDetailsDummyCase_ == ComponentEditDetailsDummyOneofCase.ComponentEditDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.ComponentEdit) componentEditDetailsDummy_ : null; }
+      set {
+        componentEditDetailsDummy_ = value;
+        componentEditDetailsDummyCase_ = value == null ? ComponentEditDetailsDummyOneofCase.None : ComponentEditDetailsDummyOneofCase.ComponentEditDetails;
+      }
+    }
+
+    /// <summary>Field number for the "component_tag_details" field.</summary>
+    public const int ComponentTagDetailsFieldNumber = 23;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.ComponentTag ComponentTagDetails {
+      get { return componentTagDetailsDummyCase_ == ComponentTagDetailsDummyOneofCase.ComponentTagDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.ComponentTag) componentTagDetailsDummy_ : null; }
+      set {
+        componentTagDetailsDummy_ = value;
+        componentTagDetailsDummyCase_ = value == null ? ComponentTagDetailsDummyOneofCase.None : ComponentTagDetailsDummyOneofCase.ComponentTagDetails;
+      }
+    }
+
+    /// <summary>Field number for the "component_comment_details" field.</summary>
+    public const int ComponentCommentDetailsFieldNumber = 24;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Comment ComponentCommentDetails {
+      get { return componentCommentDetailsDummyCase_ == ComponentCommentDetailsDummyOneofCase.ComponentCommentDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.Comment) componentCommentDetailsDummy_ : null; }
+      set {
+        componentCommentDetailsDummy_ = value;
+        componentCommentDetailsDummyCase_ = value == null ? ComponentCommentDetailsDummyOneofCase.None : ComponentCommentDetailsDummyOneofCase.ComponentCommentDetails;
+      }
+    }
+
+    /// <summary>Field number for the "component_promotion_details" field.</summary>
+    public const int ComponentPromotionDetailsFieldNumber = 25;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::Ixtetor.Protobuf.Data.Activity.Types.Promote ComponentPromotionDetails {
+      get { return componentPromotionDetailsDummyCase_ == ComponentPromotionDetailsDummyOneofCase.ComponentPromotionDetails ? (global::Ixtetor.Protobuf.Data.Activity.Types.Promote) componentPromotionDetailsDummy_ : null; }
+      set {
+        componentPromotionDetailsDummy_ = value;
+        componentPromotionDetailsDummyCase_ = value == null ? ComponentPromotionDetailsDummyOneofCase.None : ComponentPromotionDetailsDummyOneofCase.ComponentPromotionDetails;
+      }
+    }
+
+    /// <summary>Field number for the "component_manufacture_details" field.</summary>
+    public const int ComponentManufactureDetailsFieldNumber = 26;
+
+    /// <summary>Field number for the "component_delete_details" field.</summary>
+    public const int ComponentDeleteDetailsFieldNumber = 27;
+
+    /// <summary>Field number for the "user_create_details" field.</summary>
+    public const int UserCreateDetailsFieldNumber = 28;
+
+    /// <summary>Field number for the "user_edit_profile_details" field.</summary>
+    public const int UserEditProfileDetailsFieldNumber = 29;
+
+    /// <summary>Field number for the "user_follow_details" field.</summary>
+    public const int UserFollowDetailsFieldNumber = 30;
+
+    /// <summary>Field number for the "user_promotion_details" field.</summary>
+    public const int UserPromotionDetailsFieldNumber = 31;
+
+    /// <summary>Field number for the "user_delete_details" field.</summary>
+    public const int UserDeleteDetailsFieldNumber = 32;
+
+    /// <summary>Field number for the "discussion_details" field.</summary>
+    public const int DiscussionDetailsFieldNumber = 33;
+
+    /// <summary>Field number for the "entity" field.</summary>
+    public const int EntityFieldNumber = 35;
+
+    /// <summary>Field number for the "ver" field.</summary>
+    public const int VerFieldNumber = 34;
+
+    /// <summary>Field number for the "note" field.</summary>
+    public const int NoteFieldNumber = 37;
+
+    /// <summary>Field number for the "error" field.</summary>
+    public const int ErrorFieldNumber = 38;
+
+    /// <summary>Field number for the "action_concern" field.</summary>
+    public const int ActionConcernFieldNumber = 39;
+
+    /// <summary>Field number for the "tutorial_progress" field.</summary>
+    public const int TutorialProgressFieldNumber = 40;
+
+    /// <summary>Field number for the "action_summary" field.</summary>
+    public const int ActionSummaryFieldNumber = 41;
+
+    /// <summary>Field number for the "forum_post" field.</summary>
+    public const int ForumPostFieldNumber = 42;
+
+    private object timestampDummy_;
+
+    private TimestampDummyOneofCase timestampDummyCase_ = TimestampDummyOneofCase.None;
+
+    private object typeDummy_;
+
+    private TypeDummyOneofCase typeDummyCase_ = TypeDummyOneofCase.None;
+
+    private object deletedDummy_;
+
+    private DeletedDummyOneofCase deletedDummyCase_ = DeletedDummyOneofCase.None;
+
+    private object userDummy_;
+
+    private UserDummyOneofCase userDummyCase_ = UserDummyOneofCase.None;
+
+    private object designDummy_;
+
+    private DesignDummyOneofCase designDummyCase_ = DesignDummyOneofCase.None;
+
+    private object creationDetailsDummy_;
+
+    private CreationDetailsDummyOneofCase creationDetailsDummyCase_ = CreationDetailsDummyOneofCase.None;
+
+    private object importDetailsDummy_;
+
+    private ImportDetailsDummyOneofCase importDetailsDummyCase_ = ImportDetailsDummyOneofCase.None;
+
+    private object workDetailsDummy_;
+
+    private WorkDetailsDummyOneofCase workDetailsDummyCase_ = WorkDetailsDummyOneofCase.None;
+
+    private object editMetadataDetailsDummy_;
+
+    private EditMetadataDetailsDummyOneofCase editMetadataDetailsDummyCase_ = EditMetadataDetailsDummyOneofCase.None;
+
+    private object tagDetailsDummy_;
+
+    private TagDetailsDummyOneofCase tagDetailsDummyCase_ = TagDetailsDummyOneofCase.None;
+
+    private object forkDetailsDummy_;
+
+    private ForkDetailsDummyOneofCase forkDetailsDummyCase_ = ForkDetailsDummyOneofCase.None;
+
+    private object collaborationDetailsDummy_;
+
+    private CollaborationDetailsDummyOneofCase collaborationDetailsDummyCase_ = CollaborationDetailsDummyOneofCase.None;
+
+    private object transferDetailsDummy_;
+
+    private TransferDetailsDummyOneofCase transferDetailsDummyCase_ = TransferDetailsDummyOneofCase.None;
+
+    private object commentDetailsDummy_;
+
+    private CommentDetailsDummyOneofCase commentDetailsDummyCase_ = CommentDetailsDummyOneofCase.None;
+
+    private object promotionDetailsDummy_;
+
+    private PromotionDetailsDummyOneofCase promotionDetailsDummyCase_ = PromotionDetailsDummyOneofCase.None;
+
+    private object rollbackDetailsDummy_;
+
+    private RollbackDetailsDummyOneofCase rollbackDetailsDummyCase_ = RollbackDetailsDummyOneofCase.None;
+
+    private object manufactureDetailsDummy_;
+
+    private ManufactureDetailsDummyOneofCase manufactureDetailsDummyCase_ = ManufactureDetailsDummyOneofCase.None;
+
+    private object deleteDetailsDummy_;
+
+    private DeleteDetailsDummyOneofCase deleteDetailsDummyCase_ = DeleteDetailsDummyOneofCase.None;
+
+    private object designReviewDummy_;
+
+    private DesignReviewDummyOneofCase designReviewDummyCase_ = DesignReviewDummyOneofCase.None;
+
+    private object componentDummy_;
+
+    private ComponentDummyOneofCase componentDummyCase_ = ComponentDummyOneofCase.None;
+
+    private object componentImportDetailsDummy_;
+
+    private ComponentImportDetailsDummyOneofCase componentImportDetailsDummyCase_ = ComponentImportDetailsDummyOneofCase.None;
+
+    private object componentEditDetailsDummy_;
+
+    private ComponentEditDetailsDummyOneofCase componentEditDetailsDummyCase_ = ComponentEditDetailsDummyOneofCase.None;
+
+    private object componentTagDetailsDummy_;
+
+    private ComponentTagDetailsDummyOneofCase componentTagDetailsDummyCase_ = ComponentTagDetailsDummyOneofCase.None;
+
+    private object componentCommentDetailsDummy_;
+
+    private ComponentCommentDetailsDummyOneofCase componentCommentDetailsDummyCase_ = ComponentCommentDetailsDummyOneofCase.None;
+
+    private object componentPromotionDetailsDummy_;
+
+    private ComponentPromotionDetailsDummyOneofCase componentPromotionDetailsDummyCase_ = ComponentPromotionDetailsDummyOneofCase.None;
+
+    private object componentManufactureDetailsDummy_;
+
+    private ComponentManufactureDetailsDummyOneofCase componentManufactureDetailsDummyCase_ = ComponentManufactureDetailsDummyOneofCase.None;
+
+    private object componentDeleteDetailsDummy_;
+
+    private ComponentDeleteDetailsDummyOneofCase componentDeleteDetailsDummyCase_ = ComponentDeleteDetailsDummyOneofCase.None;
+
+    private object userCreateDetailsDummy_;
+
+    private UserCreateDetailsDummyOneofCase userCreateDetailsDummyCase_ = UserCreateDetailsDummyOneofCase.None;
+
+    private object userEditProfileDetailsDummy_;
+
+    private UserEditProfileDetailsDummyOneofCase userEditProfileDetailsDummyCase_ = UserEditProfileDetailsDummyOneofCase.None;
+
+    private object userFollowDetailsDummy_;
+
+    private UserFollowDetailsDummyOneofCase userFollowDetailsDummyCase_ = UserFollowDetailsDummyOneofCase.None;
+
+    private object userPromotionDetailsDummy_;
+
+    private UserPromotionDetailsDummyOneofCase userPromotionDetailsDummyCase_ = UserPromotionDetailsDummyOneofCase.None;
+
+    private object userDeleteDetailsDummy_;
+
+    private UserDeleteDetailsDummyOneofCase userDeleteDetailsDummyCase_ = UserDeleteDetailsDummyOneofCase.None;
+
+    private object discussionDetailsDummy_;
+
+    private DiscussionDetailsDummyOneofCase discussionDetailsDummyCase_ = DiscussionDetailsDummyOneofCase.None;
+
+    private object entityDummy_;
+
+    private EntityDummyOneofCase entityDummyCase_ = EntityDummyOneofCase.None;
+
+    private object verDummy_;
+
+    private VerDummyOneofCase verDummyCase_ = VerDummyOneofCase.None;
+
+    private object noteDummy_;
+
+    private NoteDummyOneofCase noteDummyCase_ = NoteDummyOneofCase.None;
+
+    private object errorDummy_;
+
+    private ErrorDummyOneofCase errorDummyCase_ = ErrorDummyOneofCase.None;
+
+    private object actionConcernDummy_;
+
+    private ActionConcernDummyOneofCase actionConcernDummyCase_ = ActionConcernDummyOneofCase.None;
+
+    private object tutorialProgressDummy_;
+
+    private TutorialProgressDummyOneofCase tutorialProgressDummyCase_ = TutorialProgressDummyOneofCase.None;
+
+    private object actionSummaryDummy_;
+
+    private ActionSummaryDummyOneofCase actionSummaryDummyCase_ = ActionSummaryDummyOneofCase.None;
+
+    private object forumPostDummy_;
+
+    private ForumPostDummyOneofCase forumPostDummyCase_ = ForumPostDummyOneofCase.None;
+
     /// <summary>
     /// Compares two activities field by field and then every presence case. The value checks alone
     /// cannot tell an unset field from one explicitly set to its default, so the case checks keep

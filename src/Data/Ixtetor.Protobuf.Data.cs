@@ -533,7 +533,7 @@ public sealed partial class Activity : pb::IMessage<Activity> {
         if (ForumPost == null) {
           // This type lives outside Activity.Types, so its merge behaviour comes from its own
           // class.
-          ForumPost = new global::Ixtetor.Protobuf.ForumPost();
+          ForumPost = new global::Ixtetor.Protobuf.Data.ForumPost();
         }
         ForumPost.MergeFrom(other.ForumPost);
         break;

@@ -184,10 +184,6 @@ namespace Ixtetor.Protobuf.Data {
       }
     }
 
-    /// <summary>Enum of possible cases for the "TimestampDummy" oneof.</summary>
-    public enum TimestampDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TimestampDummyOneofCase TimestampDummyCase {
       get { return timestampDummyCase_; }
@@ -195,14 +191,8 @@ namespace Ixtetor.Protobuf.Data {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearTimestampDummy() {
-      // Only None is declared for this group, so None is the only named value this case can take.
-      // Clearing resets it to that value and releases whatever the slot held.
       timestampDummyCase_ = TimestampDummyOneofCase.None;
       timestampDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "TypeDummy" oneof.</summary>
-    public enum TypeDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TypeDummyOneofCase TypeDummyCase {
@@ -211,14 +201,8 @@ namespace Ixtetor.Protobuf.Data {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void ClearTypeDummy() {
-      // As with the other groups that declare only None, this resets the case and empties the slot
-      // in one step. Calling it repeatedly has no further effect.
       typeDummyCase_ = TypeDummyOneofCase.None;
       typeDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "DeletedDummy" oneof.</summary>
-    public enum DeletedDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DeletedDummyOneofCase DeletedDummyCase {
@@ -230,10 +214,6 @@ namespace Ixtetor.Protobuf.Data {
       deletedDummyCase_ = DeletedDummyOneofCase.None;
       deletedDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "UserDummy" oneof.</summary>
-    public enum UserDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public UserDummyOneofCase UserDummyCase {
       get { return userDummyCase_; }
@@ -243,10 +223,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearUserDummy() {
       userDummyCase_ = UserDummyOneofCase.None;
       userDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "DesignDummy" oneof.</summary>
-    public enum DesignDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DesignDummyOneofCase DesignDummyCase {
@@ -258,10 +234,6 @@ namespace Ixtetor.Protobuf.Data {
       designDummyCase_ = DesignDummyOneofCase.None;
       designDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "CreationDetailsDummy" oneof.</summary>
-    public enum CreationDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public CreationDetailsDummyOneofCase CreationDetailsDummyCase {
       get { return creationDetailsDummyCase_; }
@@ -271,10 +243,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearCreationDetailsDummy() {
       creationDetailsDummyCase_ = CreationDetailsDummyOneofCase.None;
       creationDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ImportDetailsDummy" oneof.</summary>
-    public enum ImportDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ImportDetailsDummyOneofCase ImportDetailsDummyCase {
@@ -286,10 +254,6 @@ namespace Ixtetor.Protobuf.Data {
       importDetailsDummyCase_ = ImportDetailsDummyOneofCase.None;
       importDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "WorkDetailsDummy" oneof.</summary>
-    public enum WorkDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public WorkDetailsDummyOneofCase WorkDetailsDummyCase {
       get { return workDetailsDummyCase_; }
@@ -299,10 +263,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearWorkDetailsDummy() {
       workDetailsDummyCase_ = WorkDetailsDummyOneofCase.None;
       workDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "EditMetadataDetailsDummy" oneof.</summary>
-    public enum EditMetadataDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public EditMetadataDetailsDummyOneofCase EditMetadataDetailsDummyCase {
@@ -314,10 +274,6 @@ namespace Ixtetor.Protobuf.Data {
       editMetadataDetailsDummyCase_ = EditMetadataDetailsDummyOneofCase.None;
       editMetadataDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "TagDetailsDummy" oneof.</summary>
-    public enum TagDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TagDetailsDummyOneofCase TagDetailsDummyCase {
       get { return tagDetailsDummyCase_; }
@@ -327,10 +283,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearTagDetailsDummy() {
       tagDetailsDummyCase_ = TagDetailsDummyOneofCase.None;
       tagDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ForkDetailsDummy" oneof.</summary>
-    public enum ForkDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ForkDetailsDummyOneofCase ForkDetailsDummyCase {
@@ -342,10 +294,6 @@ namespace Ixtetor.Protobuf.Data {
       forkDetailsDummyCase_ = ForkDetailsDummyOneofCase.None;
       forkDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "CollaborationDetailsDummy" oneof.</summary>
-    public enum CollaborationDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public CollaborationDetailsDummyOneofCase CollaborationDetailsDummyCase {
       get { return collaborationDetailsDummyCase_; }
@@ -355,10 +303,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearCollaborationDetailsDummy() {
       collaborationDetailsDummyCase_ = CollaborationDetailsDummyOneofCase.None;
       collaborationDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "TransferDetailsDummy" oneof.</summary>
-    public enum TransferDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TransferDetailsDummyOneofCase TransferDetailsDummyCase {
@@ -370,10 +314,6 @@ namespace Ixtetor.Protobuf.Data {
       transferDetailsDummyCase_ = TransferDetailsDummyOneofCase.None;
       transferDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "CommentDetailsDummy" oneof.</summary>
-    public enum CommentDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public CommentDetailsDummyOneofCase CommentDetailsDummyCase {
       get { return commentDetailsDummyCase_; }
@@ -383,10 +323,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearCommentDetailsDummy() {
       commentDetailsDummyCase_ = CommentDetailsDummyOneofCase.None;
       commentDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "PromotionDetailsDummy" oneof.</summary>
-    public enum PromotionDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public PromotionDetailsDummyOneofCase PromotionDetailsDummyCase {
@@ -398,10 +334,6 @@ namespace Ixtetor.Protobuf.Data {
       promotionDetailsDummyCase_ = PromotionDetailsDummyOneofCase.None;
       promotionDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "RollbackDetailsDummy" oneof.</summary>
-    public enum RollbackDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public RollbackDetailsDummyOneofCase RollbackDetailsDummyCase {
       get { return rollbackDetailsDummyCase_; }
@@ -411,10 +343,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearRollbackDetailsDummy() {
       rollbackDetailsDummyCase_ = RollbackDetailsDummyOneofCase.None;
       rollbackDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ManufactureDetailsDummy" oneof.</summary>
-    public enum ManufactureDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ManufactureDetailsDummyOneofCase ManufactureDetailsDummyCase {
@@ -426,10 +354,6 @@ namespace Ixtetor.Protobuf.Data {
       manufactureDetailsDummyCase_ = ManufactureDetailsDummyOneofCase.None;
       manufactureDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "DeleteDetailsDummy" oneof.</summary>
-    public enum DeleteDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DeleteDetailsDummyOneofCase DeleteDetailsDummyCase {
       get { return deleteDetailsDummyCase_; }
@@ -439,10 +363,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearDeleteDetailsDummy() {
       deleteDetailsDummyCase_ = DeleteDetailsDummyOneofCase.None;
       deleteDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "DesignReviewDummy" oneof.</summary>
-    public enum DesignReviewDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DesignReviewDummyOneofCase DesignReviewDummyCase {
@@ -454,10 +374,6 @@ namespace Ixtetor.Protobuf.Data {
       designReviewDummyCase_ = DesignReviewDummyOneofCase.None;
       designReviewDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "ComponentDummy" oneof.</summary>
-    public enum ComponentDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentDummyOneofCase ComponentDummyCase {
       get { return componentDummyCase_; }
@@ -467,10 +383,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearComponentDummy() {
       componentDummyCase_ = ComponentDummyOneofCase.None;
       componentDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ComponentImportDetailsDummy" oneof.</summary>
-    public enum ComponentImportDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentImportDetailsDummyOneofCase ComponentImportDetailsDummyCase {
@@ -482,10 +394,6 @@ namespace Ixtetor.Protobuf.Data {
       componentImportDetailsDummyCase_ = ComponentImportDetailsDummyOneofCase.None;
       componentImportDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "ComponentEditDetailsDummy" oneof.</summary>
-    public enum ComponentEditDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentEditDetailsDummyOneofCase ComponentEditDetailsDummyCase {
       get { return componentEditDetailsDummyCase_; }
@@ -495,10 +403,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearComponentEditDetailsDummy() {
       componentEditDetailsDummyCase_ = ComponentEditDetailsDummyOneofCase.None;
       componentEditDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ComponentTagDetailsDummy" oneof.</summary>
-    public enum ComponentTagDetailsDummyOneofCase {
-      None = 0,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentTagDetailsDummyOneofCase ComponentTagDetailsDummyCase {
@@ -510,10 +414,6 @@ namespace Ixtetor.Protobuf.Data {
       componentTagDetailsDummyCase_ = ComponentTagDetailsDummyOneofCase.None;
       componentTagDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "ComponentCommentDetailsDummy" oneof.</summary>
-    public enum ComponentCommentDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentCommentDetailsDummyOneofCase ComponentCommentDetailsDummyCase {
       get { return componentCommentDetailsDummyCase_; }
@@ -524,10 +424,6 @@ namespace Ixtetor.Protobuf.Data {
       componentCommentDetailsDummyCase_ = ComponentCommentDetailsDummyOneofCase.None;
       componentCommentDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "ComponentPromotionDetailsDummy" oneof.</summary>
-    public enum ComponentPromotionDetailsDummyOneofCase {
-      None = 0,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentPromotionDetailsDummyOneofCase ComponentPromotionDetailsDummyCase {
       get { return componentPromotionDetailsDummyCase_; }
@@ -537,15 +433,6 @@ namespace Ixtetor.Protobuf.Data {
     public void ClearComponentPromotionDetailsDummy() {
       componentPromotionDetailsDummyCase_ = ComponentPromotionDetailsDummyOneofCase.None;
       componentPromotionDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ComponentManufactureDetailsDummy" oneof.</summary>
-    public enum ComponentManufactureDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// The case value is the field number, 26. Each detail payload has its own oneof with exactly
-      /// one member, so setting one payload never clears another group.
-      /// </summary>
-      ComponentManufactureDetails = 26,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentManufactureDetailsDummyOneofCase ComponentManufactureDetailsDummyCase {
@@ -561,14 +448,6 @@ namespace Ixtetor.Protobuf.Data {
       componentManufactureDetailsDummyCase_ = ComponentManufactureDetailsDummyOneofCase.None;
       componentManufactureDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "ComponentDeleteDetailsDummy" oneof.</summary>
-    public enum ComponentDeleteDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 27 for the ComponentDeleteDetails payload.
-      /// </summary>
-      ComponentDeleteDetails = 27,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ComponentDeleteDetailsDummyOneofCase ComponentDeleteDetailsDummyCase {
       get { return componentDeleteDetailsDummyCase_; }
@@ -579,14 +458,6 @@ namespace Ixtetor.Protobuf.Data {
       // Leaves ComponentDeleteDetails reading null and its case reading None.
       componentDeleteDetailsDummyCase_ = ComponentDeleteDetailsDummyOneofCase.None;
       componentDeleteDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "UserCreateDetailsDummy" oneof.</summary>
-    public enum UserCreateDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 28 for the UserCreateDetails payload.
-      /// </summary>
-      UserCreateDetails = 28,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public UserCreateDetailsDummyOneofCase UserCreateDetailsDummyCase {
@@ -599,14 +470,6 @@ namespace Ixtetor.Protobuf.Data {
       userCreateDetailsDummyCase_ = UserCreateDetailsDummyOneofCase.None;
       userCreateDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "UserEditProfileDetailsDummy" oneof.</summary>
-    public enum UserEditProfileDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 29 for the UserEditProfileDetails payload.
-      /// </summary>
-      UserEditProfileDetails = 29,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public UserEditProfileDetailsDummyOneofCase UserEditProfileDetailsDummyCase {
       get { return userEditProfileDetailsDummyCase_; }
@@ -617,14 +480,6 @@ namespace Ixtetor.Protobuf.Data {
       // Leaves UserEditProfileDetails reading null and its case reading None.
       userEditProfileDetailsDummyCase_ = UserEditProfileDetailsDummyOneofCase.None;
       userEditProfileDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "UserFollowDetailsDummy" oneof.</summary>
-    public enum UserFollowDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 30 for the UserFollowDetails payload.
-      /// </summary>
-      UserFollowDetails = 30,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public UserFollowDetailsDummyOneofCase UserFollowDetailsDummyCase {
@@ -637,15 +492,6 @@ namespace Ixtetor.Protobuf.Data {
       userFollowDetailsDummyCase_ = UserFollowDetailsDummyOneofCase.None;
       userFollowDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "UserPromotionDetailsDummy" oneof.</summary>
-    public enum UserPromotionDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 31. The case is named UserPromotionDetails, while the payload type is
-      /// Promote.
-      /// </summary>
-      UserPromotionDetails = 31,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public UserPromotionDetailsDummyOneofCase UserPromotionDetailsDummyCase {
       get { return userPromotionDetailsDummyCase_; }
@@ -656,14 +502,6 @@ namespace Ixtetor.Protobuf.Data {
       // Leaves UserPromotionDetails reading null and its case reading None.
       userPromotionDetailsDummyCase_ = UserPromotionDetailsDummyOneofCase.None;
       userPromotionDetailsDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "UserDeleteDetailsDummy" oneof.</summary>
-    public enum UserDeleteDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 32 for the UserDeleteDetails payload.
-      /// </summary>
-      UserDeleteDetails = 32,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public UserDeleteDetailsDummyOneofCase UserDeleteDetailsDummyCase {
@@ -676,14 +514,6 @@ namespace Ixtetor.Protobuf.Data {
       userDeleteDetailsDummyCase_ = UserDeleteDetailsDummyOneofCase.None;
       userDeleteDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "DiscussionDetailsDummy" oneof.</summary>
-    public enum DiscussionDetailsDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 33 for the DiscussionDetails payload.
-      /// </summary>
-      DiscussionDetails = 33,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public DiscussionDetailsDummyOneofCase DiscussionDetailsDummyCase {
       get { return discussionDetailsDummyCase_; }
@@ -695,15 +525,6 @@ namespace Ixtetor.Protobuf.Data {
       discussionDetailsDummyCase_ = DiscussionDetailsDummyOneofCase.None;
       discussionDetailsDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "EntityDummy" oneof.</summary>
-    public enum EntityDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 35 identifies the Entity payload on the wire. The enum value must stay equal
-      /// to it.
-      /// </summary>
-      Entity = 35,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public EntityDummyOneofCase EntityDummyCase {
       get { return entityDummyCase_; }
@@ -714,15 +535,6 @@ namespace Ixtetor.Protobuf.Data {
       // Leaves Entity reading null and its case reading None.
       entityDummyCase_ = EntityDummyOneofCase.None;
       entityDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "VerDummy" oneof.</summary>
-    public enum VerDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Each case value equals the field's number on the wire, here 36. Renumbering it would
-      /// change how existing encoded activities are matched to this property.
-      /// </summary>
-      Ver = 36,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public VerDummyOneofCase VerDummyCase {
@@ -738,14 +550,6 @@ namespace Ixtetor.Protobuf.Data {
       verDummyCase_ = VerDummyOneofCase.None;
       verDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "NoteDummy" oneof.</summary>
-    public enum NoteDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 37. The Note getter returns null unless the case matches this value.
-      /// </summary>
-      Note = 37,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public NoteDummyOneofCase NoteDummyCase {
       get { return noteDummyCase_; }
@@ -756,14 +560,6 @@ namespace Ixtetor.Protobuf.Data {
       // Leaves Note reading null and its case reading None.
       noteDummyCase_ = NoteDummyOneofCase.None;
       noteDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ErrorDummy" oneof.</summary>
-    public enum ErrorDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 38 for the Error payload.
-      /// </summary>
-      Error = 38,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ErrorDummyOneofCase ErrorDummyCase {
@@ -776,14 +572,6 @@ namespace Ixtetor.Protobuf.Data {
       errorDummyCase_ = ErrorDummyOneofCase.None;
       errorDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "ActionConcernDummy" oneof.</summary>
-    public enum ActionConcernDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 39 for the ActionConcern payload.
-      /// </summary>
-      ActionConcern = 39,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ActionConcernDummyOneofCase ActionConcernDummyCase {
       get { return actionConcernDummyCase_; }
@@ -794,14 +582,6 @@ namespace Ixtetor.Protobuf.Data {
       // Leaves ActionConcern reading null and its case reading None.
       actionConcernDummyCase_ = ActionConcernDummyOneofCase.None;
       actionConcernDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "TutorialProgressDummy" oneof.</summary>
-    public enum TutorialProgressDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 40 for the TutorialProgress payload.
-      /// </summary>
-      TutorialProgress = 40,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public TutorialProgressDummyOneofCase TutorialProgressDummyCase {
@@ -814,15 +594,6 @@ namespace Ixtetor.Protobuf.Data {
       tutorialProgressDummyCase_ = TutorialProgressDummyOneofCase.None;
       tutorialProgressDummy_ = null;
     }
-    /// <summary>Enum of possible cases for the "ActionSummaryDummy" oneof.</summary>
-    public enum ActionSummaryDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 41. The property type is ActionSummaryWrapper, while the case is named
-      /// ActionSummary.
-      /// </summary>
-      ActionSummary = 41,
-    }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ActionSummaryDummyOneofCase ActionSummaryDummyCase {
       get { return actionSummaryDummyCase_; }
@@ -833,15 +604,6 @@ namespace Ixtetor.Protobuf.Data {
       // Leaves ActionSummary reading null and its case reading None.
       actionSummaryDummyCase_ = ActionSummaryDummyOneofCase.None;
       actionSummaryDummy_ = null;
-    }
-    /// <summary>Enum of possible cases for the "ForumPostDummy" oneof.</summary>
-    public enum ForumPostDummyOneofCase {
-      None = 0,
-      /// <summary>
-      /// Field number 42. The ForumPost payload is a type from the Data namespace, not one nested
-      /// under Activity.Types.
-      /// </summary>
-      ForumPost = 42,
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public ForumPostDummyOneofCase ForumPostDummyCase {
