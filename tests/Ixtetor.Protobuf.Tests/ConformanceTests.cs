@@ -9,8 +9,7 @@ using Xunit;
 
 namespace Ixtetor.Protobuf.Tests {
   /// <summary>
-  /// Runs over every message that the built assembly's file descriptors hold, so it grows as
-  /// files come into the build.
+  /// Runs over every message that the built assembly's file descriptors hold.
   /// </summary>
   public class ConformanceTests {
     static readonly Assembly Library = typeof(Ixtetor.Protobuf.Data.ChartReflection).Assembly;
